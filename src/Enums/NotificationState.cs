@@ -1,0 +1,7 @@
+namespace GALREVAN.NotificationService.Enums;
+
+public enum NotificationState
+{
+    Unread,
+    Read
+}
