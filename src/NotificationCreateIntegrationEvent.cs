@@ -5,7 +5,7 @@ using GALREVAN.NotificationService.Enums;
 namespace GALREVAN.NotificationService.Models.IntegrationEvents;
 
 //<summary>
-// NotificationCreateIntegrationEvent clase desde donde se mantiene la estructura para creaciÃ³n de notificaciones a un usuario especifico
+// NotificationCreateIntegrationEvent clase desde donde se mantiene la estructura para creación de notificaciones a un usuario especifico
 // </summary>
 [Message("notificationcreateevents")]
 public record NotificationCreateIntegrationEvent(

@@ -5,7 +5,7 @@ using GALREVAN.NotificationService.Enums;
 namespace GALREVAN.NotificationService.Models.IntegrationEvents;
 
 //<summary>
-// NotificationsCreateIntegrationEvent clase desde donde se mantiene la estructura para creaciÃ³n de notificaciones a varios usuarios especificos
+// NotificationsCreateIntegrationEvent clase desde donde se mantiene la estructura para creación de notificaciones a varios usuarios especificos
 // </summary>
 [Message("notificationscreateevents")]
 public record NotificationsCreateIntegrationEvent(
